@@ -1,0 +1,4 @@
+public class TimeTrialScript {
+
+	public static float currenttime; // seconds
+}
