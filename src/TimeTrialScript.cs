@@ -1,4 +1,3 @@
 public class TimeTrialScript {
-
-	public static float currenttime; // seconds
+	public static float currenttime;
 }

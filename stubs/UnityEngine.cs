@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine.
+// Unity stand-in.
 namespace UnityEngine;
 
 public class MonoBehaviour;
@@ -6,12 +6,12 @@ public class MonoBehaviour;
 public class Transform {
 	public Transform parent;
 	public GameObject gameObject => (GameObject) this;
+	public Transform transform => this;
+	public int childCount => GameObject.all.FindAll (child => child.parent == this).Count;
 	public Transform GetChild (int index) => GameObject.all.FindAll (child => child.parent == this)[index];
 }
 
-public class Collider : Transform {
-	public Transform transform => this;
-}
+public class Collider : Transform;
 
 public class GameObject : Collider {
 	public static System.Collections.Generic.List<GameObject> all = [];
