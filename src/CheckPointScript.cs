@@ -30,10 +30,10 @@ public class CheckPointScript : MonoBehaviour {
 			// checkpoints.
 			checkpointcount++;
 			enableNextCheckPoint ();
-            other.transform.parent.gameObject.SetActive(false);
-            // Detaching shifts the remaining checkpoints down one index, so the next one becomes
-            // child 0.
-            other.transform.parent.gameObject.transform.parent = null;
+			other.transform.parent.gameObject.SetActive(false);
+			// Detaching shifts the remaining checkpoints down one index, so the next one becomes
+			// child 0.
+			other.transform.parent.gameObject.transform.parent = null;
 		}
 	}
 
